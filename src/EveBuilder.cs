@@ -363,9 +363,9 @@ namespace EveBuilder
                                 // 2.5 rounds up to 3 batches, which is 999 ore.
                                 calcO[m] = Math.Ceiling(needM[m] / dataOre[dO, m + 1]);
                                 // The ore quantity is the batch count times the column-0 batch
-                                // size. It overwrites any earlier amount for the same ore, so an
-                                // ore picked under two minerals keeps only the last result.
-                                calcOr[dO] = (calcO[m] * dataOre[dO, 0]);
+                                // size. It adds to any earlier amount for the same ore, so an
+                                // ore picked under two minerals gets the batches of both.
+                                calcOr[dO] += (calcO[m] * dataOre[dO, 0]);
                                 // After the ore is sized, calcO[m] is reset to the mineral amount
                                 // itself. The display code reads calcO[m] as the amount that
                                 // mining covers.
@@ -379,11 +379,11 @@ namespace EveBuilder
                                 {
                                     if (p != m && needM[p] > 0)
                                     {
-                                        // The batch count (ore / batch size) is multiplied by this
-                                        // mineral's yield per batch. For 999 Scordite (batch 333,
+                                        // This pass's batch count (its own ore / batch size) is
+                                        // multiplied by this mineral's yield per batch. For 999 Scordite (batch 333,
                                         // 416 Pyerite per batch) that gives 3 × 416 = 1248
                                         // Pyerite.
-                                        calcO[p] = calcOr[dO] / dataOre[dO, 0] * dataOre[dO, p + 1];
+                                        calcO[p] = Math.Ceiling(calcO[m] / dataOre[dO, m + 1]) * dataOre[dO, p + 1];
                                         // Any excess by-product is dropped rather than carried
                                         // over, so needM never goes below zero.
                                         if (calcO[p] > needM[p]) { needM[p] = 0; }
@@ -477,11 +477,10 @@ namespace EveBuilder
             if (DestinationNode != null && DestinationNode.Parent == NodeToBeDeleted.Parent)
             {
                 TreeNode newNode = NodeToBeDeleted;
+                int index = newNode.Index;
                 // Remove the node from its current 
                 DestinationNode.Parent.Nodes.Remove(NodeToBeDeleted);
-                // newNode.Index is read after Remove, when the node no longer belongs to any
-                // collection.
-                if (newNode.Index > DestinationNode.Index)
+                if (index > DestinationNode.Index)
                 {
                     // Place the node in the tree before DestinationNode
                     DestinationNode.Parent.Nodes.Insert(DestinationNode.Index, newNode);
@@ -507,9 +506,10 @@ namespace EveBuilder
                     if (n.Name != thisNode.Name)
                     {
                         thatNode = n;
+                        int index = n.Index;
                         thisNode.Parent.Nodes.Remove(n);
                         thatNode.Checked = false;
-                        thisNode.Parent.Nodes.Insert(thatNode.Index, thatNode);
+                        thisNode.Parent.Nodes.Insert(index, thatNode);
                     }
                 }
             }
