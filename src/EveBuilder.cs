@@ -379,8 +379,8 @@ namespace EveBuilder
                                 {
                                     if (p != m && needM[p] > 0)
                                     {
-                                        // This pass's batch count (its own ore / batch size) is
-                                        // multiplied by this mineral's yield per batch. For 999 Scordite (batch 333,
+                                        // This pass's batch count (its ore / batch size) times this
+                                        // mineral's yield per batch. For 999 Scordite (batch 333,
                                         // 416 Pyerite per batch) that gives 3 × 416 = 1248
                                         // Pyerite.
                                         calcO[p] = Math.Ceiling(calcO[m] / dataOre[dO, m + 1]) * dataOre[dO, p + 1];
