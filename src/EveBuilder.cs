@@ -197,6 +197,7 @@ namespace EveBuilder
             // Materials.typeID for the activity-1 rows.
             int blueprint = Convert.ToInt32(reader["TypeID"].ToString());
             double waste = Convert.ToDouble(reader["WasteFactor"].ToString());
+            reader.Close();
 
             // Get material requirements for blueprint
             query = "SELECT Materials.requiredTypeID, Materials.quantity FROM Materials WHERE (((Materials.typeID)=" + blueprint.ToString() + ") AND ((Materials.activity)=1));";
@@ -472,9 +473,9 @@ namespace EveBuilder
             Position.Y = e.Y;
             Position = treeOre.PointToClient(Position);
             TreeNode DestinationNode = treeOre.GetNodeAt(Position);
-            // Drops are accepted only between siblings under the same mineral, so an ore can be
+            // Drops are accepted only onto another ore under the same mineral, so an ore can be
             // reordered but not moved to another mineral.
-            if (DestinationNode != null && DestinationNode.Parent == NodeToBeDeleted.Parent)
+            if (DestinationNode != null && DestinationNode != NodeToBeDeleted && NodeToBeDeleted.Parent != null && DestinationNode.Parent == NodeToBeDeleted.Parent)
             {
                 TreeNode newNode = NodeToBeDeleted;
                 int index = newNode.Index;

@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -46,6 +48,17 @@ namespace EveBuilderTests
         TreeNode Mineral(string name)
         {
             return Get<TreeView>("treeOre").Nodes[name];
+        }
+
+        // Drops one tree node onto another as a finished drag does: ItemDrag keeps the dragged
+        // node, and the tree raises DragDrop at the screen point of the drop.
+        void Drop(TreeNode dragged, TreeNode onto)
+        {
+            TreeView tree = Get<TreeView>("treeOre");
+            typeof(EveBuilder.EveBuilder).GetField("NodeToBeDeleted", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, dragged);
+            Point at = tree.PointToScreen(new Point(onto.Bounds.X + 2, onto.Bounds.Y + 2));
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree,
+                new object[] { new DragEventArgs(new DataObject(dragged.ToString()), 0, at.X, at.Y, DragDropEffects.Move, DragDropEffects.Move) });
         }
 
         void Calculate()
@@ -113,6 +126,14 @@ namespace EveBuilderTests
             // Pyroxeres, Scordite, Veldspar: each ore made available goes on top.
             Assert.Equal(new[] { "2", "1", "0" }, tritanium.Nodes.Cast<TreeNode>().Select(n => n.Name));
             Assert.Equal(new[] { false, false, true }, tritanium.Nodes.Cast<TreeNode>().Select(n => n.Checked));
+
+            // An ore dropped on an ore above it goes before it; dropped on itself, or a mineral
+            // dropped on a mineral, nothing moves.
+            Drop(tritanium.Nodes["0"], tritanium.Nodes["2"]);
+            Drop(tritanium.Nodes["1"], tritanium.Nodes["1"]);
+            Drop(tritanium, Mineral("minePyerite"));
+            Assert.Equal(new[] { "0", "2", "1" }, tritanium.Nodes.Cast<TreeNode>().Select(n => n.Name));
+            Assert.Equal(7, Get<TreeView>("treeOre").Nodes.Count);
         }
 
         [Fact]
