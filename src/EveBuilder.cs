@@ -195,8 +195,8 @@ namespace EveBuilder
             reader.Read();
             // The blueprint's typeID is joined from Items by blueprintTypeID, then used as
             // Materials.typeID for the activity-1 rows.
-            int blueprint = Convert.ToInt32(reader["TypeID"].ToString());
-            double waste = Convert.ToDouble(reader["WasteFactor"].ToString());
+            int blueprint = Convert.ToInt32(reader["TypeID"]);
+            double waste = Convert.ToDouble(reader["WasteFactor"]);
             reader.Close();
 
             // Get material requirements for blueprint
@@ -215,7 +215,7 @@ namespace EveBuilder
 
             // Perform calculations for ME and PE
             waste = waste * 0.01;
-            double wasteMe = waste / (1 + Convert.ToDouble(blueprintME.Value.ToString()));
+            double wasteMe = waste / (1 + Convert.ToDouble(blueprintME.Value));
             double calcBP = 0.0;
             double calcPE = 0.0;
             double quantity = calcBP, //base mineral requirement
@@ -223,8 +223,8 @@ namespace EveBuilder
 
             while (reader.Read())
             {
-                quantity = Convert.ToDouble(reader["quantity"].ToString());
-                calcPE = Convert.ToDouble(PESkill.Value.ToString());
+                quantity = Convert.ToDouble(reader["quantity"]);
+                calcPE = Convert.ToDouble(PESkill.Value);
                 // Production-efficiency waste starts at 25% and drops 5% per skill level. The
                 // control is capped at 5, so at level 5 this waste reaches 0.
                 calcPE = 0.25 - (0.05 * calcPE);
@@ -235,10 +235,10 @@ namespace EveBuilder
                 // Rounding is done per unit before multiplying by the build quantity, so the total
                 // is always a multiple of that quantity.
                 p = Math.Round(p); // round to the nearst full integer
-                p = p * Convert.ToDouble(blueprintQty.Value.ToString()); // calculate for quantity to produce
+                p = p * Convert.ToDouble(blueprintQty.Value); // calculate for quantity to produce
                 // Only the type IDs 34 to 40 are shown, one per mineral field. Any other required
                 // material is ignored.
-                switch (Convert.ToInt32(reader["requiredTypeID"].ToString()))
+                switch (Convert.ToInt32(reader["requiredTypeID"]))
                 {
                     case 34:
                         {
@@ -294,21 +294,21 @@ namespace EveBuilder
             int dO = 0;
             int p = 0;
 
-            needM[6] = Convert.ToDouble(buildMegacyte.Text.ToString());
-            needM[5] = Convert.ToDouble(buildZydrine.Text.ToString());
-            needM[4] = Convert.ToDouble(buildNocxium.Text.ToString());
-            needM[3] = Convert.ToDouble(buildIsogen.Text.ToString());
-            needM[2] = Convert.ToDouble(buildMexallon.Text.ToString());
-            needM[1] = Convert.ToDouble(buildPyerite.Text.ToString());
-            needM[0] = Convert.ToDouble(buildTritanium.Text.ToString());
+            needM[6] = Convert.ToDouble(buildMegacyte.Text);
+            needM[5] = Convert.ToDouble(buildZydrine.Text);
+            needM[4] = Convert.ToDouble(buildNocxium.Text);
+            needM[3] = Convert.ToDouble(buildIsogen.Text);
+            needM[2] = Convert.ToDouble(buildMexallon.Text);
+            needM[1] = Convert.ToDouble(buildPyerite.Text);
+            needM[0] = Convert.ToDouble(buildTritanium.Text);
 
-            invM[6] = Convert.ToDouble(invMegacyte.Value.ToString());
-            invM[5] = Convert.ToDouble(invZydrine.Value.ToString());
-            invM[4] = Convert.ToDouble(invNocxium.Value.ToString());
-            invM[3] = Convert.ToDouble(invIsogen.Value.ToString());
-            invM[2] = Convert.ToDouble(invMexallon.Value.ToString());
-            invM[1] = Convert.ToDouble(invPyerite.Value.ToString());
-            invM[0] = Convert.ToDouble(invTritanium.Value.ToString());
+            invM[6] = Convert.ToDouble(invMegacyte.Value);
+            invM[5] = Convert.ToDouble(invZydrine.Value);
+            invM[4] = Convert.ToDouble(invNocxium.Value);
+            invM[3] = Convert.ToDouble(invIsogen.Value);
+            invM[2] = Convert.ToDouble(invMexallon.Value);
+            invM[1] = Convert.ToDouble(invPyerite.Value);
+            invM[0] = Convert.ToDouble(invTritanium.Value);
 
             // Initialize Ore fields
             reqArkonor.Text = reqBistot.Text = reqCrokite.Text = reqDarkOchre.Text = reqGneiss.Text = reqHedbergite.Text =
@@ -348,7 +348,7 @@ namespace EveBuilder
                     // A mineral node's Tag holds its column index, 0 to 6. Ore is chosen only when
                     // the mineral node itself is checked and some of it is still needed after
                     // stock.
-                    if (Convert.ToInt32(treeMin.Tag.ToString()) == m && treeMin.Checked && needM[m] > 0)
+                    if (Convert.ToInt32(treeMin.Tag) == m && treeMin.Checked && needM[m] > 0)
                     {
                         foreach (TreeNode treeOne in treeMin.Nodes)
                         {
@@ -357,7 +357,7 @@ namespace EveBuilder
                                 // A child node's Name is the ore's row in dataOre; OreAvail sets
                                 // it to idOre.ToString(). treeOre_AfterCheck leaves only one child
                                 // checked, so at most one ore is used per mineral.
-                                dO = Convert.ToInt32(treeOne.Name.ToString());
+                                dO = Convert.ToInt32(treeOne.Name);
                                 // Ore units are rounded up to whole multiples of the refine batch,
                                 // because a partial batch cannot be refined. With Veldspar (batch
                                 // 333, 1000 Tritanium) and 2500 Tritanium needed, 2500 / 1000 =
@@ -526,10 +526,10 @@ namespace EveBuilder
                 {
                     // This is the mineral yield per refine batch as a percent of the batch size.
                     // For Kernite, Mexallon gives 773 / 400 × 100 ≈ 193%.
-                    calcRatio = Math.Round((Convert.ToDouble(dataOre[idOre, i + 1])) / (Convert.ToDouble(dataOre[idOre, 0])) * 100);
+                    calcRatio = Math.Round(Convert.ToDouble(dataOre[idOre, i + 1]) / dataOre[idOre, 0] * 100);
                     foreach (TreeNode t in treeOre.Nodes)
                     {
-                        if (Convert.ToInt32(t.Tag.ToString()) == i)
+                        if (Convert.ToInt32(t.Tag) == i)
                         {
                             if (check)
                             {
