@@ -216,10 +216,9 @@ namespace EveBuilder
             // Perform calculations for ME and PE
             waste = waste * 0.01;
             double wasteMe = waste / (1 + Convert.ToDouble(blueprintME.Value));
-            double calcBP = 0.0;
             double calcPE = 0.0;
-            double quantity = calcBP, //base mineral requirement
-                p = calcBP; // adjusted quantity
+            double quantity = 0.0, //base mineral requirement
+                p = 0.0; // adjusted quantity
 
             while (reader.Read())
             {
@@ -322,9 +321,6 @@ namespace EveBuilder
                 needNocxium.BackColor = needZydrine.BackColor = needMegacyte.BackColor = Color.LightGray;
 
             // Calculate min/max ore requirements
-            needMegacyte.Text = needZydrine.Text = needNocxium.Text = needIsogen.Text =
-                needMexallon.Text = needPyerite.Text = needTritanium.Text = "0";
-
             // Iterate throught all minerals
             for (int m = 6; m >= 0; m--)
             {
@@ -451,8 +447,7 @@ namespace EveBuilder
         private void treeOre_ItemDrag(object sender, ItemDragEventArgs e)
         {
             NodeToBeDeleted = (TreeNode)e.Item;
-            string node = e.Item.ToString();
-            DoDragDrop(node, DragDropEffects.Copy | DragDropEffects.Move);
+            DoDragDrop(e.Item.ToString(), DragDropEffects.Copy | DragDropEffects.Move);
         }
 
         TreeNode NodeToBeDeleted;
@@ -477,19 +472,18 @@ namespace EveBuilder
             // reordered but not moved to another mineral.
             if (DestinationNode != null && DestinationNode != NodeToBeDeleted && NodeToBeDeleted.Parent != null && DestinationNode.Parent == NodeToBeDeleted.Parent)
             {
-                TreeNode newNode = NodeToBeDeleted;
-                int index = newNode.Index;
+                int index = NodeToBeDeleted.Index;
                 // Remove the node from its current 
                 DestinationNode.Parent.Nodes.Remove(NodeToBeDeleted);
                 if (index > DestinationNode.Index)
                 {
                     // Place the node in the tree before DestinationNode
-                    DestinationNode.Parent.Nodes.Insert(DestinationNode.Index, newNode);
+                    DestinationNode.Parent.Nodes.Insert(DestinationNode.Index, NodeToBeDeleted);
                 }
                 else
                 {
                     // Place the node in the tree just after DestinationNode
-                    DestinationNode.Parent.Nodes.Insert(DestinationNode.Index + 1, newNode);
+                    DestinationNode.Parent.Nodes.Insert(DestinationNode.Index + 1, NodeToBeDeleted);
                 }
             }
         }
@@ -499,18 +493,16 @@ namespace EveBuilder
             if (e.Node.Checked && e.Node.Parent != null)
             {
                 TreeNode thisNode = e.Node;
-                TreeNode thatNode;
                 // Siblings are removed and reinserted so that only the checked ore stays checked.
                 // This keeps one ore per mineral, which calculateOre_Click relies on.
                 foreach (TreeNode n in e.Node.Parent.Nodes)
                 {
                     if (n.Name != thisNode.Name)
                     {
-                        thatNode = n;
                         int index = n.Index;
                         thisNode.Parent.Nodes.Remove(n);
-                        thatNode.Checked = false;
-                        thisNode.Parent.Nodes.Insert(index, thatNode);
+                        n.Checked = false;
+                        thisNode.Parent.Nodes.Insert(index, n);
                     }
                 }
             }
