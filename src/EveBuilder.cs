@@ -16,7 +16,7 @@ namespace EveBuilder
         // Build the Mineral/Ore database
         uint[,] dataOre = new uint[,]
         {
-            {333, 1000,	0,   0,   0,   0,   0,   0  }, // [0] Velspar
+            {333, 1000,	0,   0,   0,   0,   0,   0  }, // [0] Veldspar
             {333, 833,  416, 0,   0,   0,   0,   0  }, // [1] Scordite
             {333, 844,  59,  120, 0,   11,  0,   0  }, // [2] Pyroxeres
             {333, 256,  512, 256, 0,   0,   0,   0  }, // [3] Plagioclase
@@ -290,7 +290,7 @@ namespace EveBuilder
             double[] invU = new double[7];
             double[] calcO = new double[7];
             double[] calcOr = new double[15];
-            int dO = 0;
+            int idOre = 0;
             int p = 0;
 
             needM[6] = Convert.ToDouble(buildMegacyte.Text);
@@ -353,16 +353,16 @@ namespace EveBuilder
                                 // A child node's Name is the ore's row in dataOre; OreAvail sets
                                 // it to idOre.ToString(). treeOre_AfterCheck leaves only one child
                                 // checked, so at most one ore is used per mineral.
-                                dO = Convert.ToInt32(treeOne.Name);
+                                idOre = Convert.ToInt32(treeOne.Name);
                                 // Ore units are rounded up to whole multiples of the refine batch,
                                 // because a partial batch cannot be refined. With Veldspar (batch
                                 // 333, 1000 Tritanium) and 2500 Tritanium needed, 2500 / 1000 =
                                 // 2.5 rounds up to 3 batches, which is 999 ore.
-                                calcO[m] = Math.Ceiling(needM[m] / dataOre[dO, m + 1]);
+                                calcO[m] = Math.Ceiling(needM[m] / dataOre[idOre, m + 1]);
                                 // The ore quantity is the batch count times the column-0 batch
                                 // size. It adds to any earlier amount for the same ore, so an
                                 // ore picked under two minerals gets the batches of both.
-                                calcOr[dO] += (calcO[m] * dataOre[dO, 0]);
+                                calcOr[idOre] += (calcO[m] * dataOre[idOre, 0]);
                                 // After the ore is sized, calcO[m] is reset to the mineral amount
                                 // itself. The display code reads calcO[m] as the amount that
                                 // mining covers.
@@ -380,7 +380,7 @@ namespace EveBuilder
                                         // mineral's yield per batch. For 999 Scordite (batch 333,
                                         // 416 Pyerite per batch) that gives 3 × 416 = 1248
                                         // Pyerite.
-                                        calcO[p] = Math.Ceiling(calcO[m] / dataOre[dO, m + 1]) * dataOre[dO, p + 1];
+                                        calcO[p] = Math.Ceiling(calcO[m] / dataOre[idOre, m + 1]) * dataOre[idOre, p + 1];
                                         // Any excess by-product is dropped rather than carried
                                         // over, so needM never goes below zero.
                                         if (calcO[p] > needM[p]) { needM[p] = 0; }
